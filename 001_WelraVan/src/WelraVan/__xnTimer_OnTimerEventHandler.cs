@@ -1,0 +1,8 @@
+namespace WelraVan
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void __xnTimer_OnTimerEventHandler();
+}
