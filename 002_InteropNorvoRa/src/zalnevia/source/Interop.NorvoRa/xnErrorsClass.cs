@@ -28,4 +28,6 @@ public class xnErrorsClass : _xnErrors, xnErrors, __xnErrors_Event
 	[DispId(1610809372)]
 	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 	public virtual extern void Finalize();
+
+	public virtual extern event __xnErrors_OnErrorEventHandler OnError;
 }
