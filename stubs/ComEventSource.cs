@@ -4,7 +4,6 @@
 // one source interface, TSource, and raises an event by calling TSource on each advised sink.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
@@ -29,7 +28,7 @@ public sealed class ComEventSource<TSource> : IConnectionPointContainer, IConnec
 
 	public void Raise(Action<TSource> call)
 	{
-		foreach (TSource sink in sinks.Values.ToList())
+		foreach (TSource sink in sinks.Values)
 		{
 			call(sink);
 		}
