@@ -70,6 +70,9 @@ public class WelraVanEventTests
 		return (wParam, lParam, bCancel);
 	}
 
+	private static string[] ReceivedByRaiseAll(string name) =>
+		new[] { $"{name} WMCommand 7 1 2", $"{name} InitDialog 3", $"{name} FileChange 4", $"{name} FolderChange 5", $"{name} DialogOK False", $"{name} TypeChange 6", $"{name} DialogClose" };
+
 	[Fact]
 	public void DialogHandlersGetTheRaisedValuesAndSendTheirRefValuesBack()
 	{
@@ -78,7 +81,7 @@ public class WelraVanEventTests
 		new DialogHandlers("a", got).AddTo(source.CreateProvider<__xnDialogs_Event>());
 
 		Assert.Equal((11, 22, true), RaiseAll(source));
-		Assert.Equal(new[] { "a WMCommand 7 1 2", "a InitDialog 3", "a FileChange 4", "a FolderChange 5", "a DialogOK False", "a TypeChange 6", "a DialogClose" }, got);
+		Assert.Equal(ReceivedByRaiseAll("a"), got);
 	}
 
 	[Fact]
@@ -94,7 +97,7 @@ public class WelraVanEventTests
 		removed.RemoveFrom(dialog);
 
 		RaiseAll(source);
-		Assert.Equal(new[] { "kept WMCommand 7 1 2", "kept InitDialog 3", "kept FileChange 4", "kept FolderChange 5", "kept DialogOK False", "kept TypeChange 6", "kept DialogClose" }, got);
+		Assert.Equal(ReceivedByRaiseAll("kept"), got);
 
 		// The last removal unadvises, then releases the connection point, which needs Windows COM.
 		Assert.Throws<PlatformNotSupportedException>(() => kept.RemoveFrom(dialog));
