@@ -16,14 +16,8 @@ internal sealed partial class __xnErrors_EventProvider : __xnErrors_Event, IDisp
 
 	private void Init()
 	{
-		IConnectionPoint pCP = null;
-		Guid guid = new Guid(new byte[16]
-		{
-			238, 161, 208, 85, 198, 176, 209, 64, 146, 93,
-			27, 15, 22, 30, 134, 139
-		});
-		m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-		m_ConnectionPoint = (IConnectionPoint)pCP;
+		Guid guid = typeof(__xnErrors).GUID;
+		m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 		m_aEventSinkHelpers = new ArrayList();
 	}
 
@@ -39,8 +33,7 @@ internal sealed partial class __xnErrors_EventProvider : __xnErrors_Event, IDisp
 					Init();
 				}
 				__xnErrors_SinkHelper sinkHelper = new __xnErrors_SinkHelper();
-				m_ConnectionPoint.Advise(sinkHelper, out var pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_OnErrorDelegate = value;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}

@@ -15,11 +15,8 @@ namespace WelraVan
 
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
-            Guid eventsGuid = new Guid(0x7ce6a352, 0x64d2, 0x4071, 0xae, 0xd9, 0x55, 0x74, 0xe1, 0x6a, 0x3e, 0x6d);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = connectionPoint;
-
+            Guid eventsGuid = typeof(__xnDialogs).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -35,9 +32,7 @@ namespace WelraVan
                         this.Init();
                     }
                     __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_WMCommandDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -98,9 +93,7 @@ namespace WelraVan
                         this.Init();
                     }
                     __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_InitDialogDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -161,9 +154,7 @@ namespace WelraVan
                         this.Init();
                     }
                     __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_FileChangeDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -224,9 +215,7 @@ namespace WelraVan
                         this.Init();
                     }
                     __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_FolderChangeDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -287,9 +276,7 @@ namespace WelraVan
                         this.Init();
                     }
                     __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_DialogOKDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -350,9 +337,7 @@ namespace WelraVan
                         this.Init();
                     }
                     __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_TypeChangeDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -413,9 +398,7 @@ namespace WelraVan
                         this.Init();
                     }
                     __xnDialogs_SinkHelper sinkHelper = new __xnDialogs_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_DialogCloseDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }

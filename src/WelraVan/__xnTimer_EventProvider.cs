@@ -15,10 +15,8 @@ namespace WelraVan
 
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
-            Guid eventsGuid = new Guid(0xcc29f750, 0x472, 0x4d63, 0xb7, 0xa2, 0x5b, 0xf2, 0x8c, 0xe6, 0xaa, 0x70);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = connectionPoint;
+            Guid eventsGuid = typeof(__xnTimer).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -34,9 +32,7 @@ namespace WelraVan
                         this.Init();
                     }
                     __xnTimer_SinkHelper sinkHelper = new __xnTimer_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_OnTimerDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
