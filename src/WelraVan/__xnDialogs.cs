@@ -4,7 +4,7 @@ namespace WelraVan
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("7CE6A352-64D2-4071-AED9-5574E16A3E6D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1090)]
+    [ComImport, Guid("7CE6A352-64D2-4071-AED9-5574E16A3E6D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface __xnDialogs
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1)]
