@@ -14,7 +14,6 @@ public sealed class __xnErrors_SinkHelper : __xnErrors
 		if (m_OnErrorDelegate != null)
 		{
 			m_OnErrorDelegate(ErrNumber, ErrDescription, ErrSource, ErrHelpFile, ErrHelpContext, LastDllError);
-			return;
 		}
 	}
 
